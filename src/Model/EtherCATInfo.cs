@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Xml;
 using System.Xml.Serialization;
 
 namespace Aldario.Common.EthercatInfoXmlModel.Model
@@ -1299,6 +1300,486 @@ namespace Aldario.Common.EthercatInfoXmlModel.Model
                 this.coEField = value;
             }
         }
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType = true)]
+    public class EtherCATInfoDescriptions
+    {
+        private DeviceType[] devicesField;
+        private ModuleType[] modulesField;
+        [XmlArrayItemAttribute("Device", IsNullable = false)]
+        public DeviceType[] Devices
+        {
+            get
+            {
+                return this.devicesField;
+            }
+            set
+            {
+                this.devicesField = value;
+            }
+        }
+        [XmlArrayItemAttribute("Module", IsNullable = false)]
+        public ModuleType[] Modules
+        {
+            get
+            {
+                return this.modulesField;
+            }
+            set
+            {
+                this.modulesField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class DeviceType : IEtherCATDeviceOrModule
+    {
+        private DeviceTypeType typeField;
+        private NameType[] nameField;
+        private PdoType[] rxPdoField;
+        private PdoType[] txPdoField;
+        public DeviceTypeType Type
+        {
+            get
+            {
+                return this.typeField;
+            }
+            set
+            {
+                this.typeField = value;
+            }
+        }
+        [XmlElementAttribute("Name")]
+        public NameType[] Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+        [XmlElementAttribute("RxPdo")]
+        public PdoType[] RxPdo
+        {
+            get
+            {
+                return this.rxPdoField;
+            }
+            set
+            {
+                this.rxPdoField = value;
+            }
+        }
+        [XmlElementAttribute("TxPdo")]
+        public PdoType[] TxPdo
+        {
+            get
+            {
+                return this.txPdoField;
+            }
+            set
+            {
+                this.txPdoField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType = true)]
+    public class DeviceTypeType
+    {
+        private string productCodeField;
+        private string revisionNoField;
+        private DeviceTypeTypeCheckRevisionNo checkRevisionNoField;
+        private bool checkRevisionNoFieldSpecified;
+        private string valueField;
+        [XmlAttributeAttribute()]
+        public string ProductCode
+        {
+            get
+            {
+                return this.productCodeField;
+            }
+            set
+            {
+                this.productCodeField = value;
+            }
+        }
+        [XmlAttributeAttribute()]
+        public string RevisionNo
+        {
+            get
+            {
+                return this.revisionNoField;
+            }
+            set
+            {
+                this.revisionNoField = value;
+            }
+        }
+        [XmlAttributeAttribute()]
+        public DeviceTypeTypeCheckRevisionNo CheckRevisionNo
+        {
+            get
+            {
+                return this.checkRevisionNoField;
+            }
+            set
+            {
+                this.checkRevisionNoField = value;
+            }
+        }
+        [XmlIgnoreAttribute()]
+        public bool CheckRevisionNoSpecified
+        {
+            get
+            {
+                return this.checkRevisionNoFieldSpecified;
+            }
+            set
+            {
+                this.checkRevisionNoFieldSpecified = value;
+            }
+        }
+        [XmlTextAttribute()]
+        public string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(AnonymousType = true)]
+    public enum DeviceTypeTypeCheckRevisionNo
+    {
+        NONE,
+        EQ,
+        EQ_OR_G,
+        LW_EQ,
+        LW_EQ_HW_EQ_OR_G,
+        HW_EQ,
+        HW_EQ_LW_EQ_OR_G,
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType = true)]
+    [XmlRootAttribute(Namespace = "", IsNullable = false)]
+    public class EtherCATModule
+    {
+        private VendorType vendorField;
+        private ModuleType[] modulesField;
+        private string versionField;
+        public VendorType Vendor
+        {
+            get
+            {
+                return this.vendorField;
+            }
+            set
+            {
+                this.vendorField = value;
+            }
+        }
+        [XmlArrayItemAttribute("Module", IsNullable = false)]
+        public ModuleType[] Modules
+        {
+            get
+            {
+                return this.modulesField;
+            }
+            set
+            {
+                this.modulesField = value;
+            }
+        }
+        [XmlAttributeAttribute()]
+        public string Version
+        {
+            get
+            {
+                return this.versionField;
+            }
+            set
+            {
+                this.versionField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(IncludeInSchema = false)]
+    public enum ItemChoiceType
+    {
+        Image16x14,
+        ImageData16x14,
+        ImageFile16x14,
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(IncludeInSchema = false)]
+    public enum ItemChoiceType6
+    {
+        Image16x14,
+        ImageData16x14,
+        ImageFile16x14,
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class VendorSpecificType
+    {
+        private XmlElement[] anyField;
+        [XmlAnyElementAttribute()]
+        public XmlElement[] Any
+        {
+            get
+            {
+                return this.anyField;
+            }
+            set
+            {
+                this.anyField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class ProfileType
+    {
+        private int profileNoField;
+        private bool profileNoFieldSpecified;
+        private int addInfoField;
+        private bool addInfoFieldSpecified;
+        public int ProfileNo
+        {
+            get
+            {
+                return this.profileNoField;
+            }
+            set
+            {
+                this.profileNoField = value;
+            }
+        }
+        [XmlIgnoreAttribute()]
+        public bool ProfileNoSpecified
+        {
+            get
+            {
+                return this.profileNoFieldSpecified;
+            }
+            set
+            {
+                this.profileNoFieldSpecified = value;
+            }
+        }
+        public int AddInfo
+        {
+            get
+            {
+                return this.addInfoField;
+            }
+            set
+            {
+                this.addInfoField = value;
+            }
+        }
+        [XmlIgnoreAttribute()]
+        public bool AddInfoSpecified
+        {
+            get
+            {
+                return this.addInfoFieldSpecified;
+            }
+            set
+            {
+                this.addInfoFieldSpecified = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType = true)]
+    public class ModuleTypeMailboxCoE
+    {
+        private ModuleTypeMailboxCoEInitCmd[] initCmdField;
+        [XmlElementAttribute("InitCmd")]
+        public ModuleTypeMailboxCoEInitCmd[] InitCmd
+        {
+            get
+            {
+                return this.initCmdField;
+            }
+            set
+            {
+                this.initCmdField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType = true)]
+    public class ModuleTypeMailboxCoEInitCmd
+    {
+        private string[] transitionField;
+        private string indexField;
+        private string subIndexField;
+        private string dataField;
+        private string commentField;
+        [XmlElementAttribute("Transition")]
+        public string[] Transition
+        {
+            get
+            {
+                return this.transitionField;
+            }
+            set
+            {
+                this.transitionField = value;
+            }
+        }
+        public string Index
+        {
+            get
+            {
+                return this.indexField;
+            }
+            set
+            {
+                this.indexField = value;
+            }
+        }
+        public string SubIndex
+        {
+            get
+            {
+                return this.subIndexField;
+            }
+            set
+            {
+                this.subIndexField = value;
+            }
+        }
+        public string Data
+        {
+            get
+            {
+                return this.dataField;
+            }
+            set
+            {
+                this.dataField = value;
+            }
+        }
+        public string Comment
+        {
+            get
+            {
+                return this.commentField;
+            }
+            set
+            {
+                this.commentField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(AnonymousType = true)]
+    public enum EntryTypeDataTypeDScale
+    {
+        [XmlEnumAttribute("+/-10")]
+        PlusMinus10,
+        [XmlEnumAttribute("0-10")]
+        Range0To10,
+        [XmlEnumAttribute("0-20")]
+        Range0To20,
+        [XmlEnumAttribute("4-20")]
+        Range4To20,
+        [XmlEnumAttribute("0.1°")]
+        Degree0_1,
+        [XmlEnumAttribute("0-10(16)")]
+        Range0To10_16,
+        [XmlEnumAttribute("0-20(16)")]
+        Range0To20_16,
+        [XmlEnumAttribute("4-20(16)")]
+        Range4To20_16,
+        [XmlEnumAttribute("0.01°")]
+        Degree0_01,
+        [XmlEnumAttribute("0-5")]
+        Range0To5,
+        [XmlEnumAttribute("0-15")]
+        Range0To15,
+        [XmlEnumAttribute("0-30")]
+        Range0To30,
+        [XmlEnumAttribute("0-50")]
+        Range0To50,
+        [XmlEnumAttribute("+/-5")]
+        PlusMinus5,
+        [XmlEnumAttribute("+/-2.5")]
+        PlusMinus2_5,
+        [XmlEnumAttribute("+/-20")]
+        PlusMinus20,
+        [XmlEnumAttribute("+/-100")]
+        PlusMinus100,
+        [XmlEnumAttribute("0-5(16)")]
+        Range0To5_16,
+        [XmlEnumAttribute("0-30(16)")]
+        Range0To30_16,
+        [XmlEnumAttribute("0-50(16)")]
+        Range0To50_16,
+        [XmlEnumAttribute("+/-75mV")]
+        PlusMinus75mV,
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(AnonymousType = true)]
+    public enum EntryTypeDataTypeSwapData
+    {
+        Swap_HB_LB,
+        Swap_HW_LW,
+        Swap_HB_LB_HW_LW,
     }
 
 #pragma warning restore 1591
