@@ -72,7 +72,7 @@ namespace Aldario.Common.EthercatInfoXmlModel.Tests
         [Fact]
         public void InlineDtdEntityExpands()
         {
-            string path = WriteTemp("<!DOCTYPE EtherCATModule [<!ENTITY maker \"Aldario\">]>"
+            string path = WriteTemp("inline-dtd.xml", "<!DOCTYPE EtherCATModule [<!ENTITY maker \"Aldario\">]>"
                 + "<EtherCATModule><Vendor><Name>&maker; GmbH</Name></Vendor></EtherCATModule>");
 
             EtherCATModule description = GlobalEtherCATHelper.LoadEtherCATModuleDescription(path);
@@ -84,7 +84,7 @@ namespace Aldario.Common.EthercatInfoXmlModel.Tests
         public void ExternalDtdIsNotFetched()
         {
             string dtd = new Uri(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dtd")).AbsoluteUri;
-            string path = WriteTemp("<!DOCTYPE EtherCATInfo SYSTEM \"" + dtd + "\">"
+            string path = WriteTemp("external-dtd.xml", "<!DOCTYPE EtherCATInfo SYSTEM \"" + dtd + "\">"
                 + "<EtherCATInfo Version=\"1.6\"><Vendor><Id>#x00000014</Id></Vendor></EtherCATInfo>");
 
             EtherCATInfo info = GlobalEtherCATHelper.LoadEtherCATDeviceDescription(path);
@@ -92,9 +92,9 @@ namespace Aldario.Common.EthercatInfoXmlModel.Tests
             Assert.Equal("#x00000014", info.Vendor.Id);
         }
 
-        private static string WriteTemp(string xml)
+        private static string WriteTemp(string name, string xml)
         {
-            string path = Path.GetTempFileName();
+            string path = Path.Combine(AppContext.BaseDirectory, name);
             File.WriteAllText(path, xml);
             return path;
         }
