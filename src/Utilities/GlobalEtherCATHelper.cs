@@ -23,7 +23,6 @@ namespace Aldario.Common.EthercatInfoXmlModel.Utilities
         /// </summary>
         public static EtherCATInfo LoadEtherCATDeviceDescription(string filePath)
         {
-            EtherCATInfo result = new EtherCATInfo();
             XmlSerializer serializer = new XmlSerializer(typeof(EtherCATInfo));
             using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             using (XmlReader reader = XmlReader.Create(fs, CreateReaderSettings()))
@@ -38,7 +37,6 @@ namespace Aldario.Common.EthercatInfoXmlModel.Utilities
         /// </summary>
         public static EtherCATModule LoadEtherCATModuleDescription(string filePath)
         {
-            EtherCATModule result = new EtherCATModule();
             XmlSerializer serializer = new XmlSerializer(typeof(EtherCATModule));
             using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             using (XmlReader reader = XmlReader.Create(fs, CreateReaderSettings()))
